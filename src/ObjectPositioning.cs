@@ -1,0 +1,58 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+public class ObjectPositioning : MonoBehaviour
+{
+    private BoxCollider2D boxCollider;
+
+
+    public float offset;
+
+    void Start()
+    {
+        boxCollider = GetComponent<BoxCollider2D>();
+    }
+
+    void Update()
+    {
+        var colSize = boxCollider.size;
+        var pos = boxCollider.transform.position;
+
+        SpriteRenderer[] renderers = GetComponentsInChildren<SpriteRenderer>();
+
+        // With no renderers this stays 0, so the base is the pivot itself.
+        float maxExtentY = 0;
+        foreach (var renderer in renderers)
+        {
+            float sizeOfSprite = renderer.bounds.extents.y;
+            if (sizeOfSprite > maxExtentY)
+                maxExtentY = sizeOfSprite;
+        }
+
+        SpriteRenderer[] currentObjectRenderer = GetComponents<SpriteRenderer>();
+
+        foreach (var renderer in currentObjectRenderer)
+        {
+            float sizeOfSprite = renderer.bounds.extents.y;
+            if (sizeOfSprite > maxExtentY)
+                maxExtentY = sizeOfSprite;
+        }
+
+
+        // The base is the pivot y minus the largest half-height, scaled so 0.01 units is one order
+        // step, then negated so lower bases draw in front. For example, y 2 with extent 0.5 gives
+        // -150.
+        int sortingOrder = Mathf.RoundToInt((transform.position.y - maxExtentY) * 100f) * -1;
+
+        for (int ii = 0;ii < renderers.Length;ii++)
+        {
+            renderers[ii].sortingOrder = sortingOrder;
+        }
+
+        for (int ii = 0;ii < currentObjectRenderer.Length;ii++)
+        {
+            currentObjectRenderer[ii].sortingOrder = sortingOrder;
+        }
+       
+    }
+}
