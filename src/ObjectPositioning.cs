@@ -29,9 +29,9 @@ public class ObjectPositioning : MonoBehaviour
                 maxExtentY = sizeOfSprite;
         }
 
-        SpriteRenderer[] currentObjectRenderer = GetComponents<SpriteRenderer>();
+        SpriteRenderer[] currentObjectRenderers = GetComponents<SpriteRenderer>();
 
-        foreach (var renderer in currentObjectRenderer)
+        foreach (var renderer in currentObjectRenderers)
         {
             float sizeOfSprite = renderer.bounds.extents.y;
             if (sizeOfSprite > maxExtentY)
@@ -49,9 +49,9 @@ public class ObjectPositioning : MonoBehaviour
             renderers[ii].sortingOrder = sortingOrder;
         }
 
-        for (int ii = 0;ii < currentObjectRenderer.Length;ii++)
+        for (int ii = 0;ii < currentObjectRenderers.Length;ii++)
         {
-            currentObjectRenderer[ii].sortingOrder = sortingOrder;
+            currentObjectRenderers[ii].sortingOrder = sortingOrder;
         }
        
     }
