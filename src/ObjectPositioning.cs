@@ -24,18 +24,18 @@ public class ObjectPositioning : MonoBehaviour
         float maxExtentY = 0;
         foreach (var renderer in renderers)
         {
-            float sizeOfSprite = renderer.bounds.extents.y;
-            if (sizeOfSprite > maxExtentY)
-                maxExtentY = sizeOfSprite;
+            float extentY = renderer.bounds.extents.y;
+            if (extentY > maxExtentY)
+                maxExtentY = extentY;
         }
 
         SpriteRenderer[] currentObjectRenderers = GetComponents<SpriteRenderer>();
 
         foreach (var renderer in currentObjectRenderers)
         {
-            float sizeOfSprite = renderer.bounds.extents.y;
-            if (sizeOfSprite > maxExtentY)
-                maxExtentY = sizeOfSprite;
+            float extentY = renderer.bounds.extents.y;
+            if (extentY > maxExtentY)
+                maxExtentY = extentY;
         }
 
 
